@@ -5,7 +5,7 @@ public class AudioPlay : MonoBehaviour
     AudioSource audio;
     public Button btnSound;
     public Sprite[] lisButton;
-    bool isSound;
+    bool isMuted;
     // Start is called before the first frame update
     void Start()
     {
@@ -18,16 +18,16 @@ public class AudioPlay : MonoBehaviour
         switch (click)
         {
             case 0:
-                if (isSound)
+                if (isMuted)
                 {
                     audio.Play();
-                    isSound = false;
+                    isMuted = false;
                     btnSound.image.sprite = lisButton[1];
                 }
                 else
                 {
                     audio.Pause();
-                    isSound = true;
+                    isMuted = true;
                     btnSound.image.sprite = lisButton[0];
                 }
                 break;

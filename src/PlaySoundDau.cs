@@ -3,7 +3,7 @@ using UnityEngine.UI;
 public class PlaySoundDau : MonoBehaviour
 {
     AudioSource audio;
-    bool isPlaySound;
+    bool isMuted;
     public Button btnSound;
     public Sprite[] lSound;
     // Start is called before the first frame update
@@ -14,16 +14,16 @@ public class PlaySoundDau : MonoBehaviour
     }
     public void click()
     {
-        if (isPlaySound)
+        if (isMuted)
         {
             audio.Play();
-            isPlaySound = false;
+            isMuted = false;
             btnSound.image.sprite = lSound[1];
         }
         else
         {
             audio.Pause();
-            isPlaySound = true;
+            isMuted = true;
             btnSound.image.sprite = lSound[0];
         }
     }
